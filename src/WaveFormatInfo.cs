@@ -1,0 +1,6 @@
+public class WaveFormatInfo
+{
+    public int Channels;
+    public int BitsPerSample;
+    public int SampleRate;
+}

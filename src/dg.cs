@@ -1,0 +1,8 @@
+namespace turingmachine.vg
+{
+    public interface dg
+    {
+        long GetPosition();
+        WaveFormatInfo OutputWaveFormat { get; }
+    }
+}
