@@ -17,7 +17,7 @@ public static class WavePlayerExtensions {
          // Bytes divided by frame size give frames, then frames over the sample rate give
          // milliseconds. Example: stereo 16-bit at 44100 Hz has 4-byte frames, so 176400 bytes is
          // 1000 ms.
-         return TimeSpan.FromMilliseconds((@this.GetPosition() / (@this.OutputWaveFormat.Channels * @this.OutputWaveFormat.BitsPerSample / 8)) * 1000D / (double)@this.OutputWaveFormat.SampleRate);
+         return TimeSpan.FromMilliseconds((@this.GetPosition() / (@this.OutputWaveFormat.Channels * @this.OutputWaveFormat.BitsPerSample / 8)) * 1000D / @this.OutputWaveFormat.SampleRate);
     }
 }
 [ComVisible(false)]
