@@ -7,11 +7,11 @@ internal enum ValueKind
     Tag = 0x01000000,
     Unset = 0,
     Empty = 0,
-    Marker = 0x01000000,
+    Marker = Tag,
     Default = 0,
     /// <summary>
     /// Equals Tag and Marker, so these three compare equal.
     /// </summary>
-    Stamp = 0x1000000,
+    Stamp = Tag,
     TypeMask = 0x0F000000
 }
